@@ -5,6 +5,35 @@ namespace TorroRel.CalviLia {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ResponseMessage", Namespace="http://schemas.datacontract.org/2004/07/NorberixWebApp.Services")]
+    [System.SerializableAttribute()]
+    public class ResponseMessage : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DashboardOutput", Namespace="http://schemas.datacontract.org/2004/07/NorberixWebApp.Services")]
     [System.SerializableAttribute()]
     public class DashboardOutput : TorroRel.CalviLia.ResponseMessage {
@@ -476,6 +505,26 @@ namespace TorroRel.CalviLia {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TarifeTuru", Namespace="http://schemas.datacontract.org/2004/07/NorberixWebApp.Services")]
+    [System.SerializableAttribute()]
+    public class TarifeTuru1 : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="PrefixCodeResponse", Namespace="http://schemas.datacontract.org/2004/07/NorberixWebApp.Services")]
     [System.SerializableAttribute()]
     public class PrefixCodeResponse : TorroRel.CalviLia.ResponseMessage {
@@ -539,6 +588,26 @@ namespace TorroRel.CalviLia {
                     this.stockField = value;
                     this.RaisePropertyChanged("stock");
                 }
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Stock", Namespace="http://schemas.datacontract.org/2004/07/NorberixWebApp.Services")]
+    [System.SerializableAttribute()]
+    public class Stock : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
             }
         }
     }
@@ -950,6 +1019,26 @@ namespace TorroRel.CalviLia {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="XsltList", Namespace="http://schemas.datacontract.org/2004/07/NorberixWebApp.Services")]
+    [System.SerializableAttribute()]
+    public class XsltList : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="XsltContentOut", Namespace="http://schemas.datacontract.org/2004/07/NorberixWebApp.Services")]
     [System.SerializableAttribute()]
     public class XsltContentOut : TorroRel.CalviLia.ResponseMessage {
@@ -1017,6 +1106,46 @@ namespace TorroRel.CalviLia {
                 }
             }
         }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="XsltTemplate", Namespace="http://schemas.datacontract.org/2004/07/NorberixWebApp.Services")]
+    [System.SerializableAttribute()]
+    public class XsltTemplate : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="hizmetTuru", Namespace="http://schemas.datacontract.org/2004/07/NorberixWebApp.Services")]
+    public enum hizmetTuru : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        eFatura,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        eArsiv,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        eIrsaliye,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        eSmm,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        eMustahsil,
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1196,6 +1325,26 @@ namespace TorroRel.CalviLia {
                     this.CariField = value;
                     this.RaisePropertyChanged("Cari");
                 }
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Cari", Namespace="http://schemas.datacontract.org/2004/07/NorberixWebApp.Services")]
+    [System.SerializableAttribute()]
+    public class Cari : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
             }
         }
     }
